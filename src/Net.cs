@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Microsoft.DirectX;
-using Microsoft.DirectX.Direct3D;
-using Microsoft.DirectX.DirectInput;
 
 namespace pr5net {
 

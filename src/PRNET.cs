@@ -208,7 +208,7 @@ namespace pr5net
 	// it is released with FreeHGlobal right after the copy.
 	t = Marshal.StringToHGlobalAnsi(value);
 	s = t;
-	Win32.strcpy(t_p_object_name,(sbyte*)s.ToPointer());
+	Module.strcpy(t_p_object_name,(sbyte*)s.ToPointer());
 	Marshal.FreeHGlobal(s);
 
 				}

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Microsoft.DirectX;
-using Microsoft.DirectX.Direct3D;
 
 namespace pr5net
 {

@@ -3,6 +3,17 @@ using System.Runtime.InteropServices;
 
 namespace pr5net
 {
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct AString
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	[StructLayout(LayoutKind.Sequential, Size = 128)]
+	public struct ATStr
+	{
+	}
+	
 	/// <summary>
 	/// Plain-layout mirrors of native engine structures. Field order and types must match the
 	/// native definitions exactly, or every later field is read at the wrong offset.
@@ -134,6 +145,16 @@ namespace pr5net
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct COLLISION_BOX
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct COLLISION_LIST
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
 	public struct CharacterAttachment
 	{
 		public unsafe PR_ENTITY* entity;
@@ -142,6 +163,16 @@ namespace pr5net
 		public PR_POINT rotation;
 		public unsafe void* next;
 		public int attached_bone;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct Description
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct DetailEntitySettings_struct
+	{
 	}
 	
 	/// <summary>
@@ -198,8 +229,28 @@ namespace pr5net
 		public unsafe void* next;
 	}
 	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct FilePath
+	{
+	}
+	
 	[Serializable()]
 	public delegate void HUDCallback();
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct IndexPTR
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct LODDistanceArray
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct MOTIONLIST
+	{
+	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
 	public struct MeshLayer
@@ -225,12 +276,22 @@ namespace pr5net
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct MotionData
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
 	public struct OM_HITINFO
 	{
 		public int Type;
 		public float t;
 		public PR_POINT Normal;
 		public PR_POINT Location;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct ObjectInfo
+	{
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
@@ -241,6 +302,11 @@ namespace pr5net
 		public PR_POINT dst_info;
 		public float fov;
 		public float tilt;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PRKF_KEYHDR
+	{
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
@@ -274,6 +340,11 @@ namespace pr5net
 		public int segnum;
 		public PR_POINT offset;
 		public float weight;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_BOUNDINGINFO
+	{
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
@@ -348,6 +419,38 @@ namespace pr5net
 		public unsafe PRKF_CAMKEY *cam_keys;
 	}
 	
+	/// <summary>
+	/// Class twin of PR_CAMERA for marshalling, with next and ent held as int addresses.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public class PR_CAMERA_gc
+	{
+		public unsafe sbyte* name;
+		public PR_POINT source;
+		public PR_POINT dest;
+		public float tilt_angle;
+		public float distance;
+		public PR_POINT up;
+		public PR_POINT direction;
+		public PR_POINT rotation;
+		public sbyte flags;
+		public int next;
+		public float aspect_ratio;
+		public float fov;
+		public float nearclip;
+		public float farclip;
+		public int ent;
+		public int target_segment;
+		public int num_frames;
+		public int num_cam_keys;
+		public unsafe PRKF_CAMKEY* cam_keys;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_COLLISION_DATA
+	{
+	}
+	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
 	public struct PR_CYLINDER
 	{
@@ -355,5 +458,453 @@ namespace pr5net
 		public float BottomHeight;
 		public float TopHeight;
 		public float Radius;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_DEFORMED_MESH
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_DEVICE
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_ENTITY
+	{
+	}
+	
+	/// <summary>
+	/// Marshalling form of the engine's entity record, as PRNET_ENTITY uses it.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public class PR_ENTITY_gc
+	{
+		public PR_ORIENTATION orientation;
+		public int flags;
+		public int shape;
+		public unsafe PR_ORIENTATION* segment_orientation;
+		public float LastPercent;
+		public unsafe int* segment_flags;
+		public unsafe PR_MATRIX* segment_matrices;
+		public PR_MATRIX matrix;
+	}
+	
+	/// <summary>
+	/// Class twin of EntityNode for marshalling, with next held as an int address.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public class PR_EntityNode_gc
+	{
+		public EntityInfo Info;
+		public int next;
+	}
+	
+	/// <summary>
+	/// Struct twin of PR_FACE_gc: same fields and packing, so sizeof gives the stride of
+	/// the engine's PR_FACE arrays.
+	/// </summary>
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public struct PR_FACE
+	{
+		public ushort material;
+		public ushort backmaterial;
+		public int vertex1;
+		public int vertex2;
+		public int vertex3;
+		public PR_FACE_DATA face_data;
+		public short nx;
+		public short ny;
+		public short nz;
+		public sbyte flags;
+		public short dotprod;
+		public int vn1;
+		public int vn2;
+		public int vn3;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_FACE_DATA
+	{
+	}
+	
+	/// <summary>
+	/// Class form of PR_FACE for marshalling.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public class PR_FACE_gc
+	{
+		public ushort material;
+		public ushort backmaterial;
+		public int vertex1;
+		public int vertex2;
+		public int vertex3;
+		public PR_FACE_DATA face_data;
+		public short nx;
+		public short ny;
+		public short nz;
+		public sbyte flags;
+		public short dotprod;
+		public int vn1;
+		public int vn2;
+		public int vn3;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	[StructLayout(LayoutKind.Sequential, Size = 40)]
+	public struct PR_INPUTDEVICE3
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_LENS_FLARE
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_LIGHTLIST
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	[StructLayout(LayoutKind.Sequential, Size = 32)]
+	public struct PR_MATERIAL
+	{
+	}
+	
+	/// <summary>
+	/// Four rows of four floats, stored row after row as one flat native block; mRC is row R,
+	/// column C.
+	/// </summary>
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_MATRIX
+	{
+		public float m00;
+		public float m01;
+		public float m02;
+		public float m03;
+		public float m10;
+		public float m11;
+		public float m12;
+		public float m13;
+		public float m20;
+		public float m21;
+		public float m22;
+		public float m23;
+		public float m30;
+		public float m31;
+		public float m32;
+		public float m33;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_OBJECT
+	{
+	}
+	
+	/// <summary>
+	/// Marshalling form of the engine's object record, as PRNET_OBJECT uses it.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public class PR_OBJECT_gc
+	{
+		public int segment_listPtr;
+		public int num_segments;
+		public PR_BOUNDINGINFO bbox;
+		public unsafe PR_SEGMENTBUFFER* SegBuffer;
+		public int num_frames;
+		public unsafe PR_COLLISION_DATA* CollisionData;
+		public unsafe sbyte* name;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_ORIENTATION
+	{
+	}
+	
+	/// <summary>
+	/// Object list node for marshalling, with next held as an int address.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public class PR_ObjectNode_gc
+	{
+		public ObjectInfo Info;
+		public int next;
+	}
+	
+	/// <summary>
+	/// Marshalling form of the engine's particle record, as PRNET_PARTICLE uses it.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public class PR_PARTICLE_gc
+	{
+		public ushort Index;
+		public int Flags;
+		public PR_POINT Location;
+		public PR_POINT LastLocation;
+		public PR_POINT Velocity;
+		public float Gravity;
+		public float Drag;
+		public short InitialAlpha;
+		public float CurrentAlpha;
+		public short AlphaDelta;
+		public float TimeCount;
+		public short MaxTime;
+		public short StartObject;
+		public short EndObject;
+		public short CurrentObject;
+		public float UpdateCount;
+		public float NextUpdate;
+		public float InitialScale;
+		public float CurrentScale;
+		public float ScaleDelta;
+		public int Entity;
+		public int Previous;
+		public int Link;
+		public int NumColors;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_PLANE
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_POINT
+	{
+		public float x;
+		public float y;
+		public float z;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_QUATERNION
+	{
+		public float x;
+		public float y;
+		public float z;
+		public float w;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_RENDERSTYLE
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_RPOINT
+	{
+	}
+	
+	/// <summary>
+	/// Struct twin of PR_SEGMENT_gc: same fields and packing, so sizeof gives the stride of
+	/// the engine's PR_SEGMENT arrays.
+	/// </summary>
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public struct PR_SEGMENT
+	{
+		public PR_POINT pivot;
+		public int segment_number;
+		public int num_faces;
+		public int num_vertices;
+		public int level;
+		public int flags;
+		public int num_rot_keys;
+		public int num_pos_keys;
+		public int num_scl_keys;
+		public PR_BOUNDINGINFO bbox;
+		public PR_MATRIX seg_transform;
+		public PR_MATRIX normal_transform;
+		public PR_MATRIX localtoworld;
+		public byte OptimizedVertices;
+		public unsafe PRKF_ROTKEY* rot_keys;
+		public unsafe PRKF_POSKEY* pos_keys;
+		public unsafe PRKF_SCLKEY* scl_keys;
+		public int face_listPtr;
+		public int vertex_listPtr;
+		public int vertex_dataPtr;
+		public PR_LIGHTLIST seglights;
+		public unsafe sbyte* name;
+		public int num_tex_coords;
+		public int children;
+		public int next;
+		public int parent;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_SEGMENTBUFFER
+	{
+	}
+	
+	/// <summary>
+	/// Class form of PR_SEGMENT for marshalling.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public class PR_SEGMENT_gc
+	{
+		public PR_POINT pivot;
+		public int segment_number;
+		public int num_faces;
+		public int num_vertices;
+		public int level;
+		public int flags;
+		public int num_rot_keys;
+		public int num_pos_keys;
+		public int num_scl_keys;
+		public PR_BOUNDINGINFO bbox;
+		public PR_MATRIX seg_transform;
+		public PR_MATRIX normal_transform;
+		public PR_MATRIX localtoworld;
+		public byte OptimizedVertices;
+		public unsafe PRKF_ROTKEY* rot_keys;
+		public unsafe PRKF_POSKEY* pos_keys;
+		public unsafe PRKF_SCLKEY* scl_keys;
+		public int face_listPtr;
+		public int vertex_listPtr;
+		public int vertex_dataPtr;
+		public PR_LIGHTLIST seglights;
+		public unsafe sbyte* name;
+		public int num_tex_coords;
+		public int children;
+		public int next;
+		public int parent;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_SHADOW_VOLUME
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	[StructLayout(LayoutKind.Sequential, Size = 64)]
+	public struct PR_TEXTURE
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	[StructLayout(LayoutKind.Sequential, Size = 16)]
+	public struct PR_VERTEX
+	{
+	}
+	
+	/// <summary>
+	/// Struct twin of PR_VERTEX_DATA_gc: same fields and packing, so sizeof gives the stride of
+	/// the engine's PR_VERTEX_DATA arrays.
+	/// </summary>
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public struct PR_VERTEX_DATA
+	{
+		public float sx;
+		public float sy;
+		public float vz;
+		public float r;
+		public float g;
+		public float b;
+		public short dotproduct;
+		public ushort flags;
+		public float a;
+		public float ooz;
+		public float s0;
+		public float t0;
+		public float oow1;
+		public float vx;
+		public float t1;
+		public float vy;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_VERTEX_DATA_STAGED
+	{
+	}
+	
+	/// <summary>
+	/// Class form of PR_VERTEX_DATA for marshalling.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public class PR_VERTEX_DATA_gc
+	{
+		public float sx;
+		public float sy;
+		public float vz;
+		public float r;
+		public float g;
+		public float b;
+		public short dotproduct;
+		public ushort flags;
+		public float a;
+		public float ooz;
+		public float s0;
+		public float t0;
+		public float oow1;
+		public float vx;
+		public float t1;
+		public float vy;
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PR_VIEWPORT
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct PackageListBuffer
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct ParticleSystem
+	{
+	}
+	
+	[Serializable()]
+	public delegate void PostDrawCallback();
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct TD3DVIEWPORT9
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct TexGenSettings_struct
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct TexturePagePTR
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct ac
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct af
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct cc
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct cd
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct cf
+	{
+	}
+	
+	[Microsoft.VisualC.MiscellaneousBits(1)]
+	public struct ci
+	{
 	}
 }
