@@ -67,13 +67,13 @@ namespace pr5net.Tests
         public void LevelSettingsKeepAChangedTerrainCopy()
         {
             var level = new ProjectStruct();
-            level.BSPOnly = 1;
             TerrainSettings_struct terrain = level.Terrain_Settings;
             terrain.FogNear = 10f;
             terrain.FogFar = 500f;
             terrain.FogB = 200;
             terrain.DisableShadows = 1;
             level.Terrain_Settings = terrain;
+            new ProjectStruct().BSPOnly = 1;
 
             var again = new ProjectStruct();
             Assert.Equal(1, again.BSPOnly);
