@@ -11,13 +11,13 @@ internal class Module
 	/// SuppressUnmanagedCodeSecurity skips the stack walk on each call, which matters for calls
 	/// made per frame.
 	/// </summary>
-	[DllImport("MSVCRT.DLL")]
+	[DllImport("MSVCRT.DLL", CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe static extern void* memcpy(void* destination, void* source, uint count);
-	[DllImport("MSVCRT.DLL")]
+	[DllImport("MSVCRT.DLL", CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe static extern sbyte* strcpy(sbyte* destination, sbyte* source);
-	[DllImport("MSVCRT.DLL")]
+	[DllImport("MSVCRT.DLL", CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	public unsafe static extern int cu(void* first, uint size, void* second);
 };

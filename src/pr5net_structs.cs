@@ -102,6 +102,8 @@ namespace pr5net
 		public unsafe PR_POINT* LastPos;
 		public unsafe PR_POINT* LastScl;
 		public TrailInfo TrailData;
+		public unsafe COLLISION_BOX* cbox;
+		public unsafe COLLISION_LIST* clist;
 		public int CurrentMotion;
 		public int LastMotion;
 		public float CurrentFrame;
