@@ -130,7 +130,7 @@ namespace pr5net
 	[StructLayout(LayoutKind.Sequential, Pack=4)]
 	public class CHARACTER_gc
 	{
-		public cd Name;
+		public CharacterNameBuffer Name;
 		public int TypeNumber;
 		public PR_POINT Scale;
 		public float XRotation;
@@ -160,7 +160,7 @@ namespace pr5net
 	public struct CharacterAttachment
 	{
 		public unsafe PR_ENTITY* entity;
-		public ac bonename;
+		public NameBuffer bonename;
 		public PR_POINT offset;
 		public PR_POINT rotation;
 		public unsafe void* next;
@@ -184,7 +184,7 @@ namespace pr5net
 	[Microsoft.VisualC.MiscellaneousBits(1)]
 	public struct EntityInfo
 	{
-		public cf Name;
+		public EntityNameBuffer Name;
 		public int Number;
 		public ushort Flags;
 		public byte VisibleFlags;
@@ -200,7 +200,7 @@ namespace pr5net
 		public float HoverHeight;
 		public PR_POINT Velocity;
 		public PR_CYLINDER Cylinder;
-		public ci CollisionExtents;
+		public CollisionExtentArray CollisionExtents;
 		public int Entity;
 		public int ShadowEntity;
 		public int CollisionEntity;
@@ -212,8 +212,8 @@ namespace pr5net
 		public int BSPEntity;
 		public int PlayerData;
 		public int CustomData;
-		public ac Event;
-		public ac EventTag;
+		public NameBuffer Event;
+		public NameBuffer EventTag;
 		public int StandNode;
 		public int QuadTreeNode;
 		public int CQuadTreeNode;
@@ -258,14 +258,14 @@ namespace pr5net
 	public struct MeshLayer
 	{
 		public int DefaultActive;
-		public af mesh_name;
-		public af bones_name;
-		public af anim_name;
+		public LayerNameBuffer mesh_name;
+		public LayerNameBuffer bones_name;
+		public LayerNameBuffer anim_name;
 		
-		public af part_name;
-		public af mot_name;
-		public af weight_name;
-		public ac attached_name;
+		public LayerNameBuffer part_name;
+		public LayerNameBuffer mot_name;
+		public LayerNameBuffer weight_name;
+		public NameBuffer attached_name;
 		public int attached_bone;
 		public MotionData MData;
 		public unsafe ParticleSystem* PData;
@@ -274,7 +274,7 @@ namespace pr5net
 		public unsafe PR_DEFORMED_MESH* dmesh;
 		public unsafe MOTIONLIST* CharacterMotions;
 		public PR_POINT LocationOffset;
-		public cc bboxes;
+		public BoundingBoxArray bboxes;
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
@@ -881,32 +881,32 @@ namespace pr5net
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
-	public struct ac
+	public struct NameBuffer
 	{
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
-	public struct af
+	public struct LayerNameBuffer
 	{
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
-	public struct cc
+	public struct BoundingBoxArray
 	{
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
-	public struct cd
+	public struct CharacterNameBuffer
 	{
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
-	public struct cf
+	public struct EntityNameBuffer
 	{
 	}
 	
 	[Microsoft.VisualC.MiscellaneousBits(1)]
-	public struct ci
+	public struct CollisionExtentArray
 	{
 	}
 }
