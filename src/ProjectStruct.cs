@@ -42,7 +42,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.BSPOnly;
                 return val;
@@ -55,7 +55,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.BSPOnly = value;
 
@@ -77,7 +77,7 @@ namespace pr5net
                 TexGenSettings_struct val;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 val = data.TexGen_Settings;
                 return val;
@@ -87,7 +87,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.TexGen_Settings = value;
 
@@ -106,7 +106,7 @@ namespace pr5net
                 TerrainSettings_struct val;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 val = data.Terrain_Settings;
                 return val;
@@ -116,7 +116,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.Terrain_Settings = value;
 
@@ -135,7 +135,7 @@ namespace pr5net
                 DetailEntitySettings_struct val;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 val = data.Detail_Settings;
                 return val;
@@ -145,7 +145,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.Detail_Settings = value;
 

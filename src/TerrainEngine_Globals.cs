@@ -34,7 +34,7 @@ namespace pr5net
                 PR_POINT val;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 val = data.SunLocation;
                 return val;
@@ -46,7 +46,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.SunLocation = value;
 
@@ -66,7 +66,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.UseEAX;
                 return val;
@@ -76,7 +76,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.UseEAX = value;
 
@@ -94,7 +94,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.IsEditor;
                 return val;
@@ -104,7 +104,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.IsEditor = value;
 
@@ -118,7 +118,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.OutsideVisible;
                 return val;
@@ -128,7 +128,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.OutsideVisible = value;
 
@@ -142,7 +142,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.DrawCollisionWireframes;
                 return val;
@@ -152,7 +152,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.DrawCollisionWireframes = value;
 
@@ -166,7 +166,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.DrawAngles;
                 return val;
@@ -176,7 +176,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.DrawAngles = value;
 
@@ -190,7 +190,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.DrawCollisionBSP;
                 return val;
@@ -200,7 +200,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.DrawCollisionBSP = value;
 
@@ -214,7 +214,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.CanUseStencil;
                 return val;
@@ -224,7 +224,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.CanUseStencil = value;
 
@@ -242,7 +242,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 float val = data.BSP_StepHeight;
                 return val;
@@ -252,7 +252,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.BSP_StepHeight = value;
 
@@ -269,7 +269,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 float val = data.MinMovement;
                 return val;
@@ -279,7 +279,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.MinMovement = value;
 
@@ -298,7 +298,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.terrain;
                 return val;
@@ -308,7 +308,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.terrain = value;
 
@@ -326,7 +326,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.RootObject;
                 return val;
@@ -336,7 +336,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.RootObject = value;
 
@@ -354,7 +354,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.CurrentObjectNode;
                 return val;
@@ -364,7 +364,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.CurrentObjectNode = value;
 
@@ -378,7 +378,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.CurrentObject;
                 return val;
@@ -388,7 +388,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.CurrentObject = value;
 
@@ -402,7 +402,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.RootEntity;
                 return val;
@@ -412,7 +412,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.RootEntity = value;
 
@@ -426,7 +426,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 int val = data.CurrentEntityNode;
                 return val;
@@ -436,7 +436,7 @@ namespace pr5net
                 IntPtr dPtr;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
-                dPtr = (IntPtr)ptr;
+                dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
                 data.CurrentEntityNode = value;
 
