@@ -405,27 +405,27 @@ namespace pr5net {
         {
             set
             {
-                IntPtr ptr1 = new IntPtr(Handle);
-                sbyte* ptr3;
-                IntPtr ptr2;
+                IntPtr ptr = new IntPtr(Handle);
+                sbyte* nameBuffer;
+                IntPtr ansiValue;
         
-                Marshal.PtrToStructure(ptr1, data);
+                Marshal.PtrToStructure(ptr, data);
         
-                ptr3 = data.name;
+                nameBuffer = data.name;
         
                 // Converts the string to a temporary ANSI copy in unmanaged memory. Characters
                 // outside the current code page are replaced during the conversion.
-                ptr2 = Marshal.StringToHGlobalAnsi(value);
+                ansiValue = Marshal.StringToHGlobalAnsi(value);
                 // Copies up to and including the terminating zero into the existing name buffer.
                 // The buffer must already be large enough for value's length plus one byte,
                 // because nothing here limits the copy.
-                Module.strcpy(ptr3, (sbyte*)ptr2.ToPointer());
+                Module.strcpy(nameBuffer, (sbyte*)ansiValue.ToPointer());
                 // Frees the temporary ANSI copy right after the copy so it does not leak. The name
                 // buffer itself keeps the characters.
-                Marshal.FreeHGlobal(ptr2);
+                Marshal.FreeHGlobal(ansiValue);
         
-                ptr1 = new IntPtr(Handle);
-                Marshal.StructureToPtr(data, ptr1, false);
+                ptr = new IntPtr(Handle);
+                Marshal.StructureToPtr(data, ptr, false);
             }
             get
             {
@@ -935,7 +935,7 @@ namespace pr5net {
             int r;
             
             Marshal.PtrToStructure(ptr, data);
-            r = data.vertex_listPtr + sizeof(PR_VERTEX) * index;;
+            r = data.vertex_listPtr + sizeof(PR_VERTEX) * index;
             return r;
         }
 
@@ -953,7 +953,7 @@ namespace pr5net {
                 
                 Marshal.PtrToStructure(ptr, data);
                 // For example, with a 12-byte PR_VERTEX_DATA, index 10 gives vertex_dataPtr + 120.
-                r = data.vertex_dataPtr + sizeof(PR_VERTEX_DATA) * index;;
+                r = data.vertex_dataPtr + sizeof(PR_VERTEX_DATA) * index;
                 return r;
             }
         }
@@ -992,22 +992,22 @@ namespace pr5net {
         {
             set
             {
-                IntPtr ptr1 = new IntPtr(Handle);
-                sbyte* ptr3;
-                IntPtr ptr2;
+                IntPtr ptr = new IntPtr(Handle);
+                sbyte* nameBuffer;
+                IntPtr ansiValue;
         
-                Marshal.PtrToStructure(ptr1, data);
+                Marshal.PtrToStructure(ptr, data);
         
-                ptr3 = data.name;
+                nameBuffer = data.name;
         
-                ptr2 = Marshal.StringToHGlobalAnsi(value);
+                ansiValue = Marshal.StringToHGlobalAnsi(value);
                 // strcpy stops at the first zero byte, so a string with embedded zero characters
                 // is truncated at that point.
-                Module.strcpy(ptr3, (sbyte*)ptr2.ToPointer());
-                Marshal.FreeHGlobal(ptr2);
+                Module.strcpy(nameBuffer, (sbyte*)ansiValue.ToPointer());
+                Marshal.FreeHGlobal(ansiValue);
         
-                ptr1 = new IntPtr(Handle);
-                Marshal.StructureToPtr(data, ptr1, false);
+                ptr = new IntPtr(Handle);
+                Marshal.StructureToPtr(data, ptr, false);
             }
             get
             {
