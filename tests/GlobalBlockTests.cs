@@ -9,8 +9,8 @@ namespace pr5net.Tests
         public unsafe void RenderGlobalsRoundTripAndGiveArrayElements()
         {
             int block = Engine.PR_GetPRGlobals();
-            int textures = Engine.Stub_Alloc(4 * 64);
-            int materials = Engine.Stub_Alloc(4 * 32);
+            int textures = Engine.Stub_Alloc(4 * sizeof(PR_TEXTURE));
+            int materials = Engine.Stub_Alloc(4 * sizeof(PR_MATERIAL));
             *(float*)Engine.At(block, typeof(PR_GlobalStruct2), "PR_Version") = 5.1f;
             *(int*)Engine.At(block, typeof(PR_GlobalStruct2), "PR_Textures") = textures;
             *(int*)Engine.At(block, typeof(PR_GlobalStruct2), "PR_Materials") = materials;
@@ -31,8 +31,8 @@ namespace pr5net.Tests
             Assert.Equal(2f, view.m33);
             Assert.Equal(7f, view.m03);
             Assert.Equal(4f, again.PR_ClipVertData7.vy);
-            Assert.Equal(textures + 3 * 64, again.get_PR_Textures(3));
-            Assert.Equal(materials + 2 * 32, again.get_PR_Materials(2));
+            Assert.Equal(textures + 3 * sizeof(PR_TEXTURE), again.get_PR_Textures(3));
+            Assert.Equal(materials + 2 * sizeof(PR_MATERIAL), again.get_PR_Materials(2));
         }
 
         [Fact]
@@ -60,7 +60,7 @@ namespace pr5net.Tests
             Assert.True(again.InputCamera == camera);
             Assert.True(again.InputEntity == entity);
             Assert.Equal(2, again.PR_NumInputDevices);
-            Assert.Equal(PR_InputGlobals_struct.PR_GetInputGlobals() + 148 + 2 * 40, again[2]);
+            Assert.Equal(PR_InputGlobals_struct.PR_GetInputGlobals() + 148 + 2 * sizeof(PR_INPUTDEVICE3), again[2]);
         }
 
         [Fact]

@@ -48,7 +48,7 @@ namespace pr5net.Tests
             var posKeys = (PRKF_POSKEY*)Engine.Stub_Alloc(3 * sizeof(PRKF_POSKEY));
             var sclKeys = (PRKF_SCLKEY*)Engine.Stub_Alloc(3 * sizeof(PRKF_SCLKEY));
             int faces = Engine.Stub_Alloc(4 * Marshal.SizeOf(typeof(PR_FACE_gc)));
-            int vertices = Engine.Stub_Alloc(8 * 16);
+            int vertices = Engine.Stub_Alloc(8 * sizeof(PR_VERTEX));
             int vertexData = Engine.Stub_Alloc(12 * Marshal.SizeOf(typeof(PR_VERTEX_DATA_gc)));
             int record = Engine.Record(new PR_SEGMENT_gc
             {
@@ -80,7 +80,7 @@ namespace pr5net.Tests
             Assert.Equal(2f, sclKeys[0].scale_info.x);
             Assert.Equal("arm", again.name);
             Assert.Equal(faces + 2 * Marshal.SizeOf(typeof(PR_FACE_gc)), again.get_face_list(2));
-            Assert.Equal(vertices + 5 * 16, again.get_vertex_list(5));
+            Assert.Equal(vertices + 5 * sizeof(PR_VERTEX), again.get_vertex_list(5));
             Assert.Equal(vertexData + 10 * Marshal.SizeOf(typeof(PR_VERTEX_DATA_gc)), again[10]);
         }
 
