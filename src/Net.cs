@@ -46,8 +46,7 @@ namespace pr5net {
                 // are always visible. The cost is one full structure copy per property read.
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_POINT r = data.source;
-                return r;
+                return data.source;
             }
         }
 
@@ -68,8 +67,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_POINT r = data.dest;
-                return r;
+                return data.dest;
             }
         }
 
@@ -90,8 +88,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                float r = data.tilt_angle;
-                return r;
+                return data.tilt_angle;
             }
         }
 
@@ -112,8 +109,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                float r = data.distance;
-                return r;
+                return data.distance;
             }
         }
 
@@ -134,8 +130,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_POINT r = data.up;
-                return r;
+                return data.up;
             }
         }
 
@@ -156,8 +151,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_POINT r = data.direction;
-                return r;
+                return data.direction;
             }
         }
 
@@ -178,8 +172,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_POINT r = data.rotation;
-                return r;
+                return data.rotation;
             }
         }
 
@@ -200,8 +193,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                sbyte r = data.flags;
-                return r;
+                return data.flags;
             }
         }
 
@@ -222,8 +214,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                float r = data.aspect_ratio;
-                return r;
+                return data.aspect_ratio;
             }
         }
 
@@ -244,8 +235,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                float r = data.fov;
-                return r;
+                return data.fov;
             }
         }
 
@@ -266,8 +256,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                float r = data.nearclip;
-                return r;
+                return data.nearclip;
             }
         }
 
@@ -288,8 +277,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                float r = data.farclip;
-                return r;
+                return data.farclip;
             }
         }
 
@@ -310,8 +298,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.target_segment;
-                return r;
+                return data.target_segment;
             }
         }
 
@@ -332,8 +319,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.num_frames;
-                return r;
+                return data.num_frames;
             }
         }
 
@@ -354,8 +340,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.num_cam_keys;
-                return r;
+                return data.num_cam_keys;
             }
         }
 
@@ -460,8 +445,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.next;
-                return r;
+                return data.next;
             }
         }
 
@@ -482,8 +466,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.ent;
-                return r;
+                return data.ent;
             }
         }
 
@@ -525,8 +508,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_POINT r = data.pivot;
-                return r;
+                return data.pivot;
             }
         }
 
@@ -547,8 +529,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.segment_number;
-                return r;
+                return data.segment_number;
             }
         }
 
@@ -569,8 +550,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.num_faces;
-                return r;
+                return data.num_faces;
             }
         }
 
@@ -591,8 +571,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.num_vertices;
-                return r;
+                return data.num_vertices;
             }
         }
 
@@ -613,8 +592,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.level;
-                return r;
+                return data.level;
             }
         }
 
@@ -635,8 +613,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.flags;
-                return r;
+                return data.flags;
             }
         }
 
@@ -657,8 +634,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.num_rot_keys;
-                return r;
+                return data.num_rot_keys;
             }
         }
 
@@ -679,8 +655,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.num_pos_keys;
-                return r;
+                return data.num_pos_keys;
             }
         }
 
@@ -701,8 +676,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.num_scl_keys;
-                return r;
+                return data.num_scl_keys;
             }
         }
 
@@ -727,8 +701,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_BOUNDINGINFO r = data.bbox;
-                return r;
+                return data.bbox;
             }
         }
 
@@ -753,8 +726,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_MATRIX r = data.seg_transform;
-                return r;
+                return data.seg_transform;
             }
         }
 
@@ -775,8 +747,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_MATRIX r = data.normal_transform;
-                return r;
+                return data.normal_transform;
             }
         }
 
@@ -797,8 +768,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_MATRIX r = data.localtoworld;
-                return r;
+                return data.localtoworld;
             }
         }
 
@@ -819,8 +789,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                byte r = data.OptimizedVertices;
-                return r;
+                return data.OptimizedVertices;
             }
         }
 
@@ -979,8 +948,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                PR_LIGHTLIST r = data.seglights;
-                return r;
+                return data.seglights;
             }
         }
 
@@ -1037,8 +1005,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
 
-                int r = data.num_tex_coords;
-                return r;
+                return data.num_tex_coords;
             }
         }
 
@@ -1063,8 +1030,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
 
-                int r = data.children;
-                return r;
+                return data.children;
             }
         }
 
@@ -1085,8 +1051,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.next;
-                return r;
+                return data.next;
             }
         }
 
@@ -1107,8 +1072,7 @@ namespace pr5net {
                 IntPtr ptr = new IntPtr(Handle);
                 Marshal.PtrToStructure(ptr, data);
                  
-                int r = data.parent;
-                return r;
+                return data.parent;
             }
         }
 

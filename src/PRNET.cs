@@ -75,11 +75,9 @@ namespace pr5net
 			get
 		    {
 			    IntPtr t_adr;
-			    PR_BOUNDINGINFO t=new PR_BOUNDINGINFO();
 				t_adr = new IntPtr(Handle);
 				Marshal.PtrToStructure(t_adr, data);
-				t = data.bbox;
-				return t;
+				return data.bbox;
 		    }
 		    set
 		    {
@@ -241,11 +239,9 @@ namespace pr5net
 			get
 		    {
 			    IntPtr t_adr;
-			    PR_ORIENTATION t=new PR_ORIENTATION();
 				t_adr = new IntPtr(Handle);
 				Marshal.PtrToStructure(t_adr, data);
-				t = data.orientation;
-				return t;
+				return data.orientation;
 		    }
 		    set
 		    {
@@ -413,11 +409,9 @@ namespace pr5net
 			get
 		    {
 			    IntPtr t_adr;
-			    PR_MATRIX t=new PR_MATRIX();
 				t_adr = new IntPtr(Handle);
 				Marshal.PtrToStructure(t_adr, data);
-				t = data.matrix;
-				return t;
+				return data.matrix;
 		    }
 		    set
 		    {
@@ -494,11 +488,9 @@ namespace pr5net
 			get
 		    {
 			    IntPtr t_adr;
-			    PR_POINT t=new PR_POINT();
 				t_adr = new IntPtr(Handle);
 				Marshal.PtrToStructure(t_adr, data);
-				t = data.Location;
-				return t;
+				return data.Location;
 		    }
 		    set
 		    {
@@ -517,11 +509,9 @@ namespace pr5net
 			get
 		    {
 			    IntPtr t_adr;
-			    PR_POINT t=new PR_POINT();
 				t_adr = new IntPtr(Handle);
 				Marshal.PtrToStructure(t_adr, data);
-				t = data.LastLocation;
-				return t;
+				return data.LastLocation;
 		    }
 		    set
 		    {
@@ -540,11 +530,9 @@ namespace pr5net
 			get
 		    {
 			    IntPtr t_adr;
-			    PR_POINT t=new PR_POINT();
 				t_adr = new IntPtr(Handle);
 				Marshal.PtrToStructure(t_adr, data);
-				t = data.Velocity;
-				return t;
+				return data.Velocity;
 		    }
 		    set
 		    {

@@ -36,8 +36,7 @@ namespace pr5net
 				// Copies the full native record into data. Reading one field costs a marshal of
 				// the whole structure.
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.sx;
-				return Temp;
+				return data.sx;
 			}
 			// A setter is read-modify-write: it first loads the current native record so the other
 			// fields are written back unchanged. Without that read, the write-back would overwrite
@@ -58,8 +57,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.sy;
-				return Temp;
+				return data.sy;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -75,8 +73,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.vz;
-				return Temp;
+				return data.vz;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -92,8 +89,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.r;
-				return Temp;
+				return data.r;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -109,8 +105,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.g;
-				return Temp;
+				return data.g;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -126,8 +121,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.b;
-				return Temp;
+				return data.b;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -147,8 +141,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				short Temp = data.dotproduct;
-				return Temp;
+				return data.dotproduct;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -164,8 +157,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				ushort Temp = data.flags;
-				return Temp;
+				return data.flags;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -181,8 +173,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.a;
-				return Temp;
+				return data.a;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -198,8 +189,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.ooz;
-				return Temp;
+				return data.ooz;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -215,8 +205,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.s0;
-				return Temp;
+				return data.s0;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -232,8 +221,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.t0;
-				return Temp;
+				return data.t0;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -249,8 +237,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.oow1;
-				return Temp;
+				return data.oow1;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -266,8 +253,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.vx;
-				return Temp;
+				return data.vx;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -283,8 +269,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.t1;
-				return Temp;
+				return data.t1;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -300,8 +285,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				float Temp = data.vy;
-				return Temp;
+				return data.vy;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -332,8 +316,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				ushort Temp = data.material;
-				return Temp;
+				return data.material;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -349,8 +332,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				ushort Temp = data.backmaterial;
-				return Temp;
+				return data.backmaterial;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -370,8 +352,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				int Temp = data.vertex1;
-				return Temp;
+				return data.vertex1;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -387,8 +368,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				int Temp = data.vertex2;
-				return Temp;
+				return data.vertex2;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -404,8 +384,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				int Temp = data.vertex3;
-				return Temp;
+				return data.vertex3;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -425,8 +404,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				PR_FACE_DATA Temp = data.face_data;
-				return Temp;
+				return data.face_data;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -442,8 +420,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				short Temp = data.nx;
-				return Temp;
+				return data.nx;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -459,8 +436,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				short Temp = data.ny;
-				return Temp;
+				return data.ny;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -476,8 +452,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				short Temp = data.nz;
-				return Temp;
+				return data.nz;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -497,8 +472,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				sbyte Temp = data.flags;
-				return Temp;
+				return data.flags;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -514,8 +488,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				short Temp = data.dotprod;
-				return Temp;
+				return data.dotprod;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -531,8 +504,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				int Temp = data.vn1;
-				return Temp;
+				return data.vn1;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -548,8 +520,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				int Temp = data.vn2;
-				return Temp;
+				return data.vn2;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -565,8 +536,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				int Temp = data.vn3;
-				return Temp;
+				return data.vn3;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -599,8 +569,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				EntityInfo Temp = data.Info;
-				return Temp;
+				return data.Info;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -620,8 +589,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				int Temp = data.next;
-				return Temp;
+				return data.next;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
@@ -659,8 +627,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				ObjectInfo Temp = data.Info;
-				return Temp;
+				return data.Info;
 			}
 		}
 		
@@ -669,8 +636,7 @@ namespace pr5net
 			get {
 				IntPtr Ptr = new IntPtr(Handle);
 				Marshal.PtrToStructure(Ptr,data);
-				int Temp = data.next;
-				return Temp;
+				return data.next;
 			}
 			set {
 				IntPtr Ptr = new IntPtr(Handle);
