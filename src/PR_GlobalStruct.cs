@@ -163,9 +163,7 @@ namespace pr5net
             IntPtr dest = new IntPtr(PR_GetPRGlobals());
             source = dest;
             Marshal.PtrToStructure(source, data);
-            PR_DEVICE temp;
-            temp = data.PR_OutputDevice;
-            return temp;
+            return data.PR_OutputDevice;
         }
 
 
@@ -427,10 +425,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VIEWPORT temp;
-            temp = data.active_viewport;
-
-            return temp;
+            return data.active_viewport;
         }
           // The assigned viewport replaces the whole field in the block, with every member taken
           // from value.
@@ -626,11 +621,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_RENDERSTYLE temp;
-
-            temp = data.DefaultRenderStyle;
-
-            return temp;
+            return data.DefaultRenderStyle;
         }
           set
           {
@@ -661,11 +652,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_RENDERSTYLE temp;
-
-            temp = data.AddRenderStyle;
-
-            return temp;
+            return data.AddRenderStyle;
         }
           set
           {
@@ -692,11 +679,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_RENDERSTYLE temp;
-
-            temp = data.SubtractRenderStyle;
-
-            return temp;
+            return data.SubtractRenderStyle;
         }
           set
           {
@@ -781,11 +764,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_LIGHTLIST temp;
-
-            temp = data.scenelights;
-
-            return temp;
+            return data.scenelights;
         }
           set
           {
@@ -915,11 +894,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_MATRIX temp;
-
-            temp = data.PR_ViewMatrix;
-
-            return temp;
+            return data.PR_ViewMatrix;
         }
           set
           {
@@ -946,11 +921,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_MATRIX temp;
-
-            temp = data.PR_ViewMatrixTnL;
-
-            return temp;
+            return data.PR_ViewMatrixTnL;
         }
           set
           {
@@ -976,11 +947,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_MATRIX temp;
-
-            temp = data.PR_ProjectionMatrix;
-
-            return temp;
+            return data.PR_ProjectionMatrix;
         }
           set
           {
@@ -1006,11 +973,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_MATRIX temp;
-
-            temp = data.D3D_ProjectionMatrix;
-
-            return temp;
+            return data.D3D_ProjectionMatrix;
         }
           set
           {
@@ -1036,11 +999,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_MATRIX temp;
-
-            temp = data.PR_TranMatrix;
-
-            return temp;
+            return data.PR_TranMatrix;
         }
           set
           {
@@ -1065,11 +1024,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_MATRIX temp;
-
-            temp = data.PR_PostMatrix;
-
-            return temp;
+            return data.PR_PostMatrix;
         }
           set
           {
@@ -1774,11 +1729,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_RPOINT temp;
-
-            temp = data.ADDPRIV_clippoint1;
-
-            return temp;
+            return data.ADDPRIV_clippoint1;
         }
           set
           {
@@ -1804,11 +1755,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_RPOINT temp;
-
-            temp = data.ADDPRIV_clippoint2;
-
-            return temp;
+            return data.ADDPRIV_clippoint2;
         }
           set
           {
@@ -1837,11 +1784,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_RPOINT temp;
-
-            temp = data.ADDPRIV_clippoint3;
-
-            return temp;
+            return data.ADDPRIV_clippoint3;
         }
           set
           {
@@ -2213,11 +2156,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA_STAGED temp;
-
-            temp = data.ADDPRIV_StagedV1;
-
-            return temp;
+            return data.ADDPRIV_StagedV1;
         }
           set
           {
@@ -2245,11 +2184,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA_STAGED temp;
-
-            temp = data.ADDPRIV_StagedV2;
-
-            return temp;
+            return data.ADDPRIV_StagedV2;
         }
           set
           {
@@ -2276,11 +2211,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA_STAGED temp;
-
-            temp = data.ADDPRIV_StagedV3;
-
-            return temp;
+            return data.ADDPRIV_StagedV3;
         }
           set
           {
@@ -2598,11 +2529,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA temp;
-
-            temp = data.PR_ClipVertData0;
-
-            return temp;
+            return data.PR_ClipVertData0;
         }
           set
           {
@@ -2630,11 +2557,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA temp;
-
-            temp = data.PR_ClipVertData1;
-
-            return temp;
+            return data.PR_ClipVertData1;
         }
           set
           {
@@ -2659,11 +2582,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA temp;
-
-            temp = data.PR_ClipVertData2;
-
-            return temp;
+            return data.PR_ClipVertData2;
         }
           set
           {
@@ -2688,11 +2607,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA temp;
-
-            temp = data.PR_ClipVertData3;
-
-            return temp;
+            return data.PR_ClipVertData3;
         }
           set
           {
@@ -2717,11 +2632,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA temp;
-
-            temp = data.PR_ClipVertData4;
-
-            return temp;
+            return data.PR_ClipVertData4;
         }
           set
           {
@@ -2746,11 +2657,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA temp;
-
-            temp = data.PR_ClipVertData5;
-
-            return temp;
+            return data.PR_ClipVertData5;
         }
           set
           {
@@ -2775,11 +2682,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA temp;
-
-            temp = data.PR_ClipVertData6;
-
-            return temp;
+            return data.PR_ClipVertData6;
         }
           set
           {
@@ -2804,11 +2707,7 @@ namespace pr5net
             source = dest;
             Marshal.PtrToStructure(source, data);
 
-            PR_VERTEX_DATA temp;
-
-            temp = data.PR_ClipVertData7;
-
-            return temp;
+            return data.PR_ClipVertData7;
         }
           set
           {

@@ -44,8 +44,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetLevelInfo());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.BSPOnly;
-                return val;
+                return data.BSPOnly;
             }
             // Setters read, modify, then write back. Writing the whole structure without reading
             // it first would overwrite every other level field with whatever stale values data
@@ -74,13 +73,11 @@ namespace pr5net
             get
             {
                 IntPtr dPtr;
-                TexGenSettings_struct val;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                val = data.TexGen_Settings;
-                return val;
+                return data.TexGen_Settings;
             }
             set
             {
@@ -103,13 +100,11 @@ namespace pr5net
             get
             {
                 IntPtr dPtr;
-                TerrainSettings_struct val;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                val = data.Terrain_Settings;
-                return val;
+                return data.Terrain_Settings;
             }
             set
             {
@@ -132,13 +127,11 @@ namespace pr5net
             get
             {
                 IntPtr dPtr;
-                DetailEntitySettings_struct val;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetLevelInfo());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                val = data.Detail_Settings;
-                return val;
+                return data.Detail_Settings;
             }
             set
             {

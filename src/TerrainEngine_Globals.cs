@@ -31,13 +31,11 @@ namespace pr5net
             get
             {
                 IntPtr dPtr;
-                PR_POINT val;
                 IntPtr ptr;
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                val = data.SunLocation;
-                return val;
+                return data.SunLocation;
             }
             // Read the current block before changing it. StructureToPtr writes every field of
             // data, so skipping the read would overwrite the other globals with stale values.
@@ -68,8 +66,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.UseEAX;
-                return val;
+                return data.UseEAX;
             }
             set
             {
@@ -96,8 +93,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.IsEditor;
-                return val;
+                return data.IsEditor;
             }
             set
             {
@@ -120,8 +116,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.OutsideVisible;
-                return val;
+                return data.OutsideVisible;
             }
             set
             {
@@ -144,8 +139,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.DrawCollisionWireframes;
-                return val;
+                return data.DrawCollisionWireframes;
             }
             set
             {
@@ -168,8 +162,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.DrawAngles;
-                return val;
+                return data.DrawAngles;
             }
             set
             {
@@ -192,8 +185,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.DrawCollisionBSP;
-                return val;
+                return data.DrawCollisionBSP;
             }
             set
             {
@@ -216,8 +208,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.CanUseStencil;
-                return val;
+                return data.CanUseStencil;
             }
             set
             {
@@ -244,8 +235,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                float val = data.BSP_StepHeight;
-                return val;
+                return data.BSP_StepHeight;
             }
             set
             {
@@ -271,8 +261,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                float val = data.MinMovement;
-                return val;
+                return data.MinMovement;
             }
             set
             {
@@ -300,8 +289,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.terrain;
-                return val;
+                return data.terrain;
             }
             set
             {
@@ -328,8 +316,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.RootObject;
-                return val;
+                return data.RootObject;
             }
             set
             {
@@ -356,8 +343,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.CurrentObjectNode;
-                return val;
+                return data.CurrentObjectNode;
             }
             set
             {
@@ -380,8 +366,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.CurrentObject;
-                return val;
+                return data.CurrentObject;
             }
             set
             {
@@ -404,8 +389,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.RootEntity;
-                return val;
+                return data.RootEntity;
             }
             set
             {
@@ -428,8 +412,7 @@ namespace pr5net
                 ptr = new IntPtr(PR_GetTerrainEngineGlobals());
                 dPtr = ptr;
                 System.Runtime.InteropServices.Marshal.PtrToStructure(dPtr, data);
-                int val = data.CurrentEntityNode;
-                return val;
+                return data.CurrentEntityNode;
             }
             set
             {

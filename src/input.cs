@@ -43,8 +43,7 @@ namespace pr5net
                 // Copies the whole native block into data before one field is read, so a single
                 // property read costs a full structure copy.
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.InputDevice;
-                return retval;
+                return data.InputDevice;
             }
             set
             {
@@ -72,8 +71,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.InputModel;
-                return retval;
+                return data.InputModel;
             }
             set
             {
@@ -99,8 +97,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                PR_ENTITY* retval = data.InputEntity;
-                return retval;
+                return data.InputEntity;
             }
             set
             {
@@ -121,8 +118,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.InputSegment;
-                return retval;
+                return data.InputSegment;
             }
             set
             {
@@ -148,8 +144,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                PR_CAMERA* retval = data.InputCamera;
-                return retval;
+                return data.InputCamera;
             }
             set
             {
@@ -235,8 +230,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.currentspeed;
-                return retval;
+                return data.currentspeed;
             }
 			set
 			{
@@ -258,8 +252,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.strafespeed;
-                return retval;
+                return data.strafespeed;
             }
 			set
 			{
@@ -281,8 +274,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.rollspeed;
-                return retval;
+                return data.rollspeed;
             }
 			set
 			{
@@ -304,8 +296,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.pitchspeed;
-                return retval;
+                return data.pitchspeed;
             }
             set
             {
@@ -327,8 +318,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.yawspeed;
-                return retval;
+                return data.yawspeed;
             }
             set
             {
@@ -350,8 +340,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.TRANSLATE_SPEED;
-                return retval;
+                return data.TRANSLATE_SPEED;
             }
             set
             {
@@ -373,8 +362,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.MAX_TRANSLATE_SPEED;
-                return retval;
+                return data.MAX_TRANSLATE_SPEED;
             }
             set
             {
@@ -396,8 +384,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.TRANSLATE_DRAG;
-                return retval;
+                return data.TRANSLATE_DRAG;
             }
             set
             {
@@ -419,8 +406,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.PITCH_SPEED;
-                return retval;
+                return data.PITCH_SPEED;
             }
             set
             {
@@ -442,8 +428,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.MAX_PITCH_SPEED;
-                return retval;
+                return data.MAX_PITCH_SPEED;
             }
             set
             {
@@ -465,8 +450,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.PITCH_DRAG;
-                return retval;
+                return data.PITCH_DRAG;
             }
             set
             {
@@ -488,8 +472,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.YAW_SPEED;
-                return retval;
+                return data.YAW_SPEED;
             }
             set
             {
@@ -511,8 +494,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.MAX_YAW_SPEED;
-                return retval;
+                return data.MAX_YAW_SPEED;
             }
             set
             {
@@ -534,8 +516,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.YAW_DRAG;
-                return retval;
+                return data.YAW_DRAG;
             }
             set
             {
@@ -557,8 +538,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.ROLL_SPEED;
-                return retval;
+                return data.ROLL_SPEED;
             }
             set
             {
@@ -580,8 +560,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.MAX_ROLL_SPEED;
-                return retval;
+                return data.MAX_ROLL_SPEED;
             }
             set
             {
@@ -603,8 +582,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.ROLL_DRAG;
-                return retval;
+                return data.ROLL_DRAG;
             }
             set
             {
@@ -626,8 +604,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.oribase_roll;
-                return retval;
+                return data.oribase_roll;
             }
             set
             {
@@ -649,8 +626,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                float retval = data.cambase_roll;
-                return retval;
+                return data.cambase_roll;
             }
             set
             {
@@ -676,8 +652,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.mx0;
-                return retval;
+                return data.mx0;
             }
             set
             {
@@ -699,8 +674,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.my0;
-                return retval;
+                return data.my0;
             }
             set
             {
@@ -722,8 +696,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.mx1;
-                return retval;
+                return data.mx1;
             }
             set
             {
@@ -745,8 +718,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.my1;
-                return retval;
+                return data.my1;
             }
             set
             {
@@ -772,8 +744,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.KeyboardAcquired;
-                return retval;
+                return data.KeyboardAcquired;
             }
             set
             {
@@ -799,8 +770,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.KeyPitchUp;
-                return retval;
+                return data.KeyPitchUp;
             }
             set
             {
@@ -822,8 +792,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.KeyPitchDown;
-                return retval;
+                return data.KeyPitchDown;
             }
             set
             {
@@ -845,8 +814,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.KeyForward;
-                return retval;
+                return data.KeyForward;
             }
             set
             {
@@ -867,8 +835,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.KeyBackward;
-                return retval;
+                return data.KeyBackward;
             }
             set
             {
@@ -889,8 +856,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.KeyLeft;
-                return retval;
+                return data.KeyLeft;
             }
             set
             {
@@ -911,8 +877,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.KeyRight;
-                return retval;
+                return data.KeyRight;
             }
             set
             {
@@ -937,8 +902,7 @@ namespace pr5net
                 IntPtr intptr = new System.IntPtr(PR_GetInputGlobals());
                 Globals = intptr;
                 Marshal.PtrToStructure(Globals, data);
-                int retval = data.PR_NumInputDevices;
-                return retval;
+                return data.PR_NumInputDevices;
             }
             set
             {
